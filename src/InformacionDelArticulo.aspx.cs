@@ -131,6 +131,21 @@ namespace ElmeDor
             return bodegas;
         }
 
+        private List<Articulo> GetProductsFromCompany(int companyId)
+        {
+            List<Articulo> articulos = null;
+            try
+            {
+               IQueryable<Articulo> query = from articulo in _db.Articulos
+                                            where articulo.Bodegas_has_Articulos.Any(articuloEnBodega => articuloEnBodega.Bodega.IdEmpresa == companyId)
+                                            select articulo;
+               articulos = query.ToList();
+
+            }
+            catch { }
+            return articulos;
+        }
+
         private Bodegas_has_Articulo GetStorageRoomProduct(int storageRoomId,int productId)
         {
             Bodegas_has_Articulo articuloBodega = null;

@@ -128,6 +128,22 @@ namespace ElmeDor
 			return subsidiaries;
 		}
 
+		private List<Articulo> GetProductsFromCompany(int companyId)
+		{
+			List<Articulo> products = null;
+
+			try
+			{
+				IQueryable<Articulo> productsFromCompany = _db.Articulos.Where(articulo => articulo.Bodegas_has_Articulos.Any(articuloEnBodega => articuloEnBodega.Bodega.IdEmpresa == companyId));
+
+				products = productsFromCompany.ToList();
+			}
+			catch
+			{ }
+
+			return products;
+		}
+
 		private Bodegas_has_Articulo GetStorageRoomProduct(int storageRoomId, int productId)
 		{
 			Bodegas_has_Articulo rtn = null;

@@ -1,6 +1,7 @@
 namespace ElmeDor.QuaveDex
 {
 	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
 	using System;
 	using System.ComponentModel;
 	using System.Linq.Expressions;
