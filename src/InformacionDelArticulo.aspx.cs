@@ -78,12 +78,12 @@ namespace ElmeDor
             SolicitadoTextBox.Text = _articuloActual.Cantidade.Solicitado.ToString();
             StockTextBox.Text = _articuloActual.Cantidade.Stock.ToString();
             ComprometidoTextBox.Text = _articuloActual.Cantidade.Comprometido.ToString();
-            imagen.ImageUrl = "~/Handler.ashx?idProducto=" + articulo.IdArticulo + "&idFoto=" + 0;
-            hidden.Value = "" + 0;
+            imagen.ImageUrl = "~/Handler.ashx?idProducto=" + articulo.IdArticulo + "&idFoto=" + hidden.Value;
         }
 
         protected void CambioDeArticulo(object sender, EventArgs e)
         {
+            hidden.Value = "" + 0;
             ActualizarGUI();
         }
 
@@ -98,7 +98,8 @@ namespace ElmeDor
 
                 }
                 catch { }
-                imagen.ImageUrl = "~/Handler.ashx?idProducto=" + _articuloActual.Articulo.IdArticulo + "&idFoto=" + (int.Parse(hidden.Value) - 1);
+                hidden.Value = "" + (int.Parse(hidden.Value) - 1);
+                imagen.ImageUrl = "~/Handler.ashx?idProducto=" + _articuloActual.Articulo.IdArticulo + "&idFoto=" + hidden.Value;
 
 
 
@@ -114,7 +115,8 @@ namespace ElmeDor
 
             }
             catch { }
-            imagen.ImageUrl = "~/Handler.ashx?idProducto=" + _articuloActual.Articulo.IdArticulo + "&idFoto=" + (int.Parse(hidden.Value) + 1);
+            hidden.Value = "" + (int.Parse(hidden.Value) + 1);
+            imagen.ImageUrl = "~/Handler.ashx?idProducto=" + _articuloActual.Articulo.IdArticulo + "&idFoto=" + hidden.Value;
         }
         private List<Bodega> GetStorageRoomsFromCompany(int companyId)
         {

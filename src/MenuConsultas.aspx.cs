@@ -12,14 +12,17 @@ namespace ElmeDor
 
         protected void ConsultaPorClienteArticuloButtonClick(object sender, EventArgs e)
         {
+            Response.Redirect("ConsultaAC1.aspx", true);
         }
 
         protected void Regresar(object sender, EventArgs e)
         {
+            Response.Redirect("Menu.aspx", true);
         }
 
 	    protected void ConsultaPorCliente(object sender, EventArgs e)
 	    {
+	        Response.Redirect("LimiteYSaldo.aspx", true);
 	    }
     }
 }

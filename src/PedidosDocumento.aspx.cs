@@ -251,6 +251,7 @@ namespace ElmeDor
 				{   
 					//inserta un documento de orden de venta 
 					CreateOV(doc);
+					Session["Pedido"] = null;
 					Response.Redirect("Menu.aspx", true);	
 				}
 				catch { }    
