@@ -9,7 +9,9 @@ PG="Host=127.0.0.1;Username=elmedor;Password=elmedor;Database=DB_13744_las"
 dotnet build src/ElmeDor.csproj
 dotnet build stubs/SqlServer/SqlServer.csproj -o stubs/SqlServer/bin/app
 
-pg_lsclusters -h | grep -q online || service postgresql start
+STARTED=""
+trap 'kill $(jobs -p) 2>/dev/null || true; if [ -n "$STARTED" ]; then service postgresql stop; fi' EXIT
+pg_lsclusters -h | grep -q online || { service postgresql start; STARTED=1; }
 runuser -u postgres -- psql -q -v ON_ERROR_STOP=1 <<'SQL'
 DROP DATABASE IF EXISTS "DB_13744_las" WITH (FORCE);
 DO $$ BEGIN CREATE ROLE elmedor LOGIN PASSWORD 'elmedor'; EXCEPTION WHEN duplicate_object THEN NULL; END $$;
@@ -17,7 +19,6 @@ CREATE DATABASE "DB_13744_las" OWNER elmedor;
 SQL
 PGPASSWORD=elmedor psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U elmedor -d DB_13744_las -f db/schema.sql -f db/sample.sql
 
-trap 'kill $(jobs -p) 2>/dev/null || true' EXIT
 dotnet stubs/SqlServer/bin/app/SqlServer.dll 1433 "$PG" &
 # xsp4 4.2 does not load on Mono 6.8 (its Server class needs TLS types that Mono.Security no longer has),
 # so Mono's ASP.NET FastCGI server hosts src/, behind nginx on 127.0.0.1:8080.
