@@ -137,22 +137,17 @@ class TdsSession
 
 	static void Login(TdsWriter w)
 	{
-		var ack = new TdsWriter();
-		ack.U8(1);
-		ack.Bytes(new byte[] { 0x74, 0x00, 0x00, 0x04 });
-		ack.BVarChar("Microsoft SQL Server");
-		ack.Bytes(new byte[] { 10, 0, 0x06, 0x40 });
-		w.U8(0xAD); w.U16((ushort)ack.Length); w.Bytes(ack.ToArray());
-
-		var env = new TdsWriter();
-		env.U8(1); env.BVarChar("DB_13744_las"); env.BVarChar("master");
-		w.U8(0xE3); w.U16((ushort)env.Length); w.Bytes(env.ToArray());
-		env = new TdsWriter();
-		env.U8(7); env.U8((byte)Collation.Length); env.Bytes(Collation); env.U8(0);
-		w.U8(0xE3); w.U16((ushort)env.Length); w.Bytes(env.ToArray());
-		env = new TdsWriter();
-		env.U8(4); env.BVarChar(PacketSize.ToString()); env.BVarChar(PacketSize.ToString());
-		w.U8(0xE3); w.U16((ushort)env.Length); w.Bytes(env.ToArray());
+		w.Token(0xAD, ack =>
+		{
+			ack.U8(1);
+			ack.Bytes(new byte[] { 0x74, 0x00, 0x00, 0x04 });
+			ack.BVarChar("Microsoft SQL Server");
+			ack.Bytes(new byte[] { 10, 0, 0x06, 0x40 });
+		});
+		// ENVCHANGE: database, SQL collation and packet size
+		w.Token(0xE3, env => { env.U8(1); env.BVarChar("DB_13744_las"); env.BVarChar("master"); });
+		w.Token(0xE3, env => { env.U8(7); env.U8((byte)Collation.Length); env.Bytes(Collation); env.U8(0); });
+		w.Token(0xE3, env => { env.U8(4); env.BVarChar(PacketSize.ToString()); env.BVarChar(PacketSize.ToString()); });
 		w.Done(0xFD, 0, 0);
 	}
 
@@ -375,13 +370,19 @@ class TdsWriter
 		U8(token); U16(status); U16(0xC1); U64((ulong)count);
 	}
 
-	public void Error(string message)
+	// A token whose body is preceded by its length
+	public void Token(byte type, Action<TdsWriter> writeBody)
 	{
 		var body = new TdsWriter();
+		writeBody(body);
+		U8(type); U16((ushort)body.Length); Bytes(body.ToArray());
+	}
+
+	public void Error(string message) => Token(0xAA, body =>
+	{
 		body.I32(50000); body.U8(1); body.U8(16);
 		body.UsVarChar(message); body.BVarChar("ElmeDor"); body.BVarChar(""); body.I32(1);
-		U8(0xAA); U16((ushort)body.Length); Bytes(body.ToArray());
-	}
+	});
 
 	// COLMETADATA for the reader's columns: the TDS type that each .NET field type is sent as
 	public Type[] ColumnMetadata(NpgsqlDataReader reader)
