@@ -29,12 +29,12 @@ public class Browser
 
 	public void Get(string page) => Read(_http.GetAsync(page).Result);
 
-	// Posts the current form with its own fields, changed by the given ones; to another page for a PostBackUrl.
-	public void Post(Dictionary<string, string> changes, string toPage = null)
+	// Posts the current form with its own fields, changed by the given ones.
+	public void Post(Dictionary<string, string> changes)
 	{
 		var fields = Fields();
 		foreach (var change in changes) fields[change.Key] = change.Value;
-		Read(_http.PostAsync(toPage ?? Url, new FormUrlEncodedContent(fields)).Result);
+		Read(_http.PostAsync(Url, new FormUrlEncodedContent(fields)).Result);
 	}
 
 	public void Click(string button) => Post(new() { [button] = "x" });
