@@ -1,13 +1,16 @@
--- ElmeDor sample data: two companies with one user each (the README gives their names and passwords),
+-- ElmeDor sample data: three companies with one user each (the README gives their names and passwords),
 -- warehouses, articles with quantities and photos, partners, currencies and the OV document type.
+-- The third company, Taller Nuevo, has no warehouses or articles yet.
 INSERT INTO dbo."Empresas" ("NombreEmpresa", "CedulaJuridica", "Logotipo", "PorcentajeDividendos", "ImpuestoRenta") VALUES
 	('Distribuidora Elme', '3-101-000001', '', 10, 30),
-	('Comercial Dor', '3-101-000002', '', 5, 30);
+	('Comercial Dor', '3-101-000002', '', 5, 30),
+	('Taller Nuevo', '3-101-000003', '', 0, 30);
 
 -- Checksum: MD5 of user + password + IdEmpresa, as MD5Core gives it
 INSERT INTO dbo."Usuarios" ("IDGrupoUsuarios", "IDEstadoUsuario", "IdEmpresa", "Nombre", "Apellido1", "Apellido2", "Login", "Email", "Checksum") VALUES
 	(1, 1, 1, 'Ana', 'Mora', 'Solís', 'ana', 'ana@elme.example', upper(md5('ana' || 'ana123' || 1))),
-	(1, 1, 2, 'Luis', 'Vargas', 'Rojas', 'luis', 'luis@dor.example', upper(md5('luis' || 'luis123' || 2)));
+	(1, 1, 2, 'Luis', 'Vargas', 'Rojas', 'luis', 'luis@dor.example', upper(md5('luis' || 'luis123' || 2))),
+	(1, 1, 3, 'Eva', 'Castro', 'Mora', 'eva', 'eva@nuevo.example', upper(md5('eva' || 'eva123' || 3)));
 
 INSERT INTO dbo."Bodegas" ("CodigoBodega", "NombreBodega", "IdEmpresa") VALUES
 	('B01', 'Bodega Central', 1),

@@ -45,8 +45,11 @@ namespace ElmeDor
 				BodegaDropDownList.DataBind();
 				ArticuloDropDownList.DataBind();
 
-				Articulo actual = _articulos[ArticuloDropDownList.SelectedIndex];
-				DetalleTextBox.Text = actual.Descripcion;
+				if (ArticuloDropDownList.SelectedIndex > -1)
+				{
+					Articulo actual = _articulos[ArticuloDropDownList.SelectedIndex];
+					DetalleTextBox.Text = actual.Descripcion;
+				}
 			}
 		}
 
@@ -78,6 +81,10 @@ namespace ElmeDor
 				Session["Pedido"] = documento;
 
 				Response.Redirect("PedidosDocumento.aspx", true);
+			}
+			catch (FormatException)
+			{
+				ClientScript.RegisterStartupScript(GetType(), "Error", "alert('Cantidad, impuesto y precio deben ser números.');", true);
 			}
 			catch { }
 		}

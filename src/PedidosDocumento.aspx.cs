@@ -111,7 +111,7 @@ namespace ElmeDor
 			_monedas = LoadSystemCurrencies();
 
             
-			if (Session["Pedido"] != null
+			if (!IsPostBack && Session["Pedido"] != null
 				&& ((StructDocumento)Session["Pedido"]).Cliente != null
 				&& ((StructDocumento)Session["Pedido"]).Moneda != null)//Ya hay un documento
 			{
@@ -147,7 +147,11 @@ namespace ElmeDor
 
 					if (fechaContabilizacion.Length == 3)
 					{
-                        documento.FechaContabilizacion = new DateTime(int.Parse(fechaContabilizacion[2]), int.Parse(fechaContabilizacion[0]), int.Parse(fechaContabilizacion[1]));
+						try
+						{
+							documento.FechaContabilizacion = new DateTime(int.Parse(fechaContabilizacion[2]), int.Parse(fechaContabilizacion[0]), int.Parse(fechaContabilizacion[1]));
+						}
+						catch { }
 					}
 
 					str = EntregaFecha.Text;
@@ -155,12 +159,17 @@ namespace ElmeDor
 
 					if (fechaEntrega.Length == 3)
 					{
-                        documento.FechaEntrega = new DateTime(int.Parse(fechaEntrega[2]), int.Parse(fechaEntrega[0]), int.Parse(fechaEntrega[1]));
+						try
+						{
+							documento.FechaEntrega = new DateTime(int.Parse(fechaEntrega[2]), int.Parse(fechaEntrega[0]), int.Parse(fechaEntrega[1]));
+						}
+						catch { }
 					}
 
 					Session["Pedido"] = documento;
 				}
 			}
+			if (IsPostBack) return;
 			ClienteDropDownList.DataSource = _clientes.Select(cliente => cliente.Nombre);
 			MonedaDropDownList.DataSource = _monedas.Select(moneda => moneda.NombreMoneda);
 			
@@ -229,11 +238,23 @@ namespace ElmeDor
 				impuestos += producto.Cantidad * producto.Precio * producto.Impuesto /100;
 			}
 			
-			_db.InsertDocumentOV(doc.Cliente.IdSocio, _companyId, doc.Moneda.IdMoneda, doc.FechaContabilizacion, doc.FechaEntrega, subTotal, impuestos);
-			
-			foreach(StructProducto producto in doc.ListaDeProductos)
+			//El documento y sus productos se guardan juntos: al cerrar la conexión sin Commit se deshace todo;
+			//cada resultado se cierra para que el Commit no encuentre un lector abierto
+			_db.Connection.Open();
+			_db.Transaction = _db.Connection.BeginTransaction();
+			try
 			{
-				_db.InsertDocumentProductSales(producto.Artículo.IdArticulo, producto.Bodega.IdBodega, producto.Cantidad, producto.Precio, producto.Impuesto);
+				_db.InsertDocumentOV(doc.Cliente.IdSocio, _companyId, doc.Moneda.IdMoneda, doc.FechaContabilizacion, doc.FechaEntrega, subTotal, impuestos).Dispose();
+				
+				foreach(StructProducto producto in doc.ListaDeProductos)
+				{
+					_db.InsertDocumentProductSales(producto.Artículo.IdArticulo, producto.Bodega.IdBodega, producto.Cantidad, producto.Precio, producto.Impuesto).Dispose();
+				}
+				_db.Transaction.Commit();
+			}
+			finally
+			{
+				_db.Connection.Close();
 			}
 		}
 
@@ -254,7 +275,10 @@ namespace ElmeDor
 					Session["Pedido"] = null;
 					Response.Redirect("Menu.aspx", true);	
 				}
-				catch { }    
+				catch
+				{
+					ClientScript.RegisterStartupScript(GetType(), "Error", "alert('No se pudo realizar el pedido.');", true);
+				}
 			}
 		}
 	}

@@ -9,7 +9,7 @@ public class LoginTests
 	{
 		var browser = new Browser();
 		browser.Get("Default.aspx");
-		Assert.Equal(new[] { "Distribuidora Elme", "Comercial Dor" }, browser.Options("CompanyDropDownList"));
+		Assert.Equal(new[] { "Distribuidora Elme", "Comercial Dor", "Taller Nuevo" }, browser.Options("CompanyDropDownList"));
 	}
 
 	[Fact]

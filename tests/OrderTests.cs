@@ -4,12 +4,12 @@ namespace ElmeDor.Tests;
 
 public class OrderTests
 {
-	static Browser OrderFor(string client, string currency)
+	static Browser OrderFor(string client, string currency, Browser browser = null, string date = "12/14/2026")
 	{
-		var browser = Browser.LoggedIn();
+		browser ??= Browser.LoggedIn();
 		browser.Get("PedidosDocumento.aspx");
 		browser.Post(new() { ["ClienteDropDownList"] = client, ["MonedaDropDownList"] = currency,
-			["ContabilizacionFecha"] = "12/14/2026", ["EntregaFecha"] = "12/21/2026", ["Agregar"] = "Agregar" });
+			["ContabilizacionFecha"] = date, ["EntregaFecha"] = "12/21/2026", ["Agregar"] = "Agregar" });
 		Assert.Equal("Pedidos.aspx", browser.Page);
 		return browser;
 	}
@@ -55,6 +55,39 @@ public class OrderTests
 
 		browser.Get("PedidosDocumento.aspx");
 		Assert.Empty(browser.Options("ProductosListBox"));
+	}
+
+	[Fact]
+	public void ClientAndCurrencyChangedAfterAddingALineAreThoseRecorded()
+	{
+		var browser = OrderFor("Construcciones Rojas", "Dólar");
+		AddLine(browser, "Bodega Central", "A-100", "1", "13", "10");
+		browser.Post(new() { ["ClienteDropDownList"] = "Ferretería El Clavo", ["MonedaDropDownList"] = "Colón", ["Button1"] = "Realizar pedido" });
+		Assert.Equal("Menu.aspx", browser.Page);
+		Assert.Equal("Ferretería El Clavo|Colón", Browser.Scalar(@"SELECT s.""Nombre"" || '|' || m.""NombreMoneda"" FROM dbo.""DatosDocumentosVentas"" d
+			JOIN dbo.""Socios"" s USING (""IdSocio"") JOIN dbo.""Monedas"" m ON m.""IdMoneda"" = d.""IdMoneda"" ORDER BY d.""IdDatosDocumentosVentas"" DESC LIMIT 1"));
+	}
+
+	[Fact]
+	public void OrderWhoseLineFailsIsNotRecordedAndSaysSo()
+	{
+		long before = Orders();
+		var browser = OrderFor("Ferretería El Clavo", "Colón");
+		AddLine(browser, "Bodega Central", "A-100", "1", "13", "10");
+		browser.Click("Agregar");
+		AddLine(browser, "Bodega Central", "A-100", "2", "13", "10");
+		browser.Click("Button1");
+		Assert.Equal("PedidosDocumento.aspx", browser.Page);
+		Assert.Contains("No se pudo realizar el pedido", browser.Html);
+		Assert.Equal(before, Orders());
+	}
+
+	[Fact]
+	public void DateThatIsNoDateAndCompanyWithoutArticlesStillReachTheLinePage()
+	{
+		OrderFor("Ferretería El Clavo", "Colón", date: "13/45/2026");
+		var browser = OrderFor("Ferretería El Clavo", "Colón", Browser.LoggedIn("eva", "eva123", "Taller Nuevo"));
+		Assert.Empty(browser.Options("ArticuloDropDownList"));
 	}
 
 	[Fact]

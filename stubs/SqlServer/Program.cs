@@ -1,7 +1,8 @@
 // Stand-in for SQL Server, which these machines do not have. A small TDS 7.4 front end on 127.0.0.1 that
 // Mono's System.Data.SqlClient (and so LINQ to SQL) talks to: PRELOGIN without encryption, LOGIN7 with any
-// credentials, SQL batches and sp_executesql calls. Each statement is handed on to PostgreSQL through
-// Npgsql; only what PostgreSQL spells differently in the SQL that LINQ to SQL generates is rewritten.
+// credentials, SQL batches, sp_executesql calls and the begin, commit and rollback of SqlTransaction. Each
+// statement is handed on to PostgreSQL through Npgsql; only what PostgreSQL spells differently in the SQL that
+// LINQ to SQL generates is rewritten.
 // Usage: SqlServer <port> <Npgsql connection string>
 using System.Net;
 using System.Net.Sockets;
@@ -49,6 +50,7 @@ class TdsSession
 					case 0x10: Login(reply); break;
 					case 0x01: Batch(message, reply); break;
 					case 0x03: Rpc(message, reply); break;
+					case 0x0E: Transaction(message, reply); break;
 					case 0x06: reply.Done(0xFD, 0x20, 0); break; // attention: nothing runs in the background
 					default: reply.Error("TDS message type " + type + " is not supported"); reply.Done(0xFD, 0x02, 0); break;
 				}
@@ -182,6 +184,30 @@ class TdsSession
 			.Select(v => new NpgsqlParameter(v.Name.TrimStart('@'), v.Value is byte b ? (short)b : v.Value ?? DBNull.Value))
 			.ToList();
 		Execute((string)values[0].Value, parameters, w, true);
+	}
+
+	// Transaction manager request: begin, commit or rollback of the connection's transaction (SqlTransaction)
+	void Transaction(byte[] message, TdsWriter w)
+	{
+		var r = new TdsReader(message);
+		r.SkipAllHeaders();
+		ushort request = r.U16();
+		string sql = request == 5 ? "BEGIN" : request == 7 ? "COMMIT" : request == 8 ? "ROLLBACK" : null;
+		if (sql == null)
+		{
+			w.Error("Transaction manager request " + request + " is not supported");
+			w.Done(0xFD, 0x02, 0);
+			return;
+		}
+		// ENVCHANGE begin (8), commit (9) or rollback (10) with the one transaction descriptor a connection has
+		byte[] descriptor = BitConverter.GetBytes(1L);
+		w.Token(0xE3, env =>
+		{
+			env.U8((byte)(request == 5 ? 8 : request + 2));
+			if (request == 5) { env.U8(8); env.Bytes(descriptor); env.U8(0); }
+			else { env.U8(0); env.U8(8); env.Bytes(descriptor); }
+		});
+		Execute(sql, new List<NpgsqlParameter>(), w, false);
 	}
 
 	void Execute(string sql, List<NpgsqlParameter> parameters, TdsWriter w, bool inProcedure)
