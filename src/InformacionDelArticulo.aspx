@@ -7,7 +7,7 @@
 	<title>ElmeDor - Información del artículo</title>
 </head>
 <body>
-	<form id="Oform5" runat="server">
+	<form id="form1" runat="server">
 		<asp:ScriptManager ID="ScriptManager1" runat="server" />
 		<p>
 			<asp:LinkButton ID="LinkButton1" runat="server" PostBackUrl="~/Menu.aspx">Menú</asp:LinkButton>
@@ -23,9 +23,9 @@
 				<p>Comprometido: <asp:TextBox ID="ComprometidoTextBox" runat="server" ReadOnly="true" /></p>
 				<p>Solicitado: <asp:TextBox ID="SolicitadoTextBox" runat="server" ReadOnly="true" /></p>
 				<p>
-					<asp:ImageButton ID="Ggeo9" runat="server" AlternateText="<" OnClick="Ggeo9_Click" />
+					<asp:ImageButton ID="AnteriorImageButton" runat="server" AlternateText="<" OnClick="AnteriorImageButton_Click" />
 					<asp:Image ID="imagen" runat="server" AlternateText="Foto del artículo" Width="200" />
-					<asp:ImageButton ID="Ggeo10" runat="server" AlternateText=">" OnClick="Ggeo10_Click" />
+					<asp:ImageButton ID="SiguienteImageButton" runat="server" AlternateText=">" OnClick="SiguienteImageButton_Click" />
 					<input type="hidden" id="hidden" runat="server" value="0" />
 				</p>
 			</ContentTemplate>

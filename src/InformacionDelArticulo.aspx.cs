@@ -15,7 +15,7 @@ namespace ElmeDor
 {
     public partial class InformacionDelArticulo : System.Web.UI.Page
     {
-        protected HtmlForm Oform5;
+        protected HtmlForm form1;
         protected ScriptManager ScriptManager1;
         protected LinkButton LinkButton1;
         protected LinkButton LinkButton2;
@@ -28,8 +28,8 @@ namespace ElmeDor
         protected TextBox ComprometidoTextBox;
         protected TextBox SolicitadoTextBox;
         protected HtmlInputHidden hidden;
-        protected ImageButton Ggeo9;
-        protected ImageButton Ggeo10;
+        protected ImageButton AnteriorImageButton;
+        protected ImageButton SiguienteImageButton;
 
         private readonly TALTANEXDataContext _db = new TALTANEXDataContext();
         private List<Bodega> _bodegas = new List<Bodega>();
@@ -87,7 +87,7 @@ namespace ElmeDor
             ActualizarGUI();
         }
 
-        protected void Ggeo9_Click(object sender, ImageClickEventArgs e)
+        protected void AnteriorImageButton_Click(object sender, ImageClickEventArgs e)
         {
             if (_articuloActual == null) return;
             else
@@ -105,7 +105,7 @@ namespace ElmeDor
 
             }
         }
-        protected void Ggeo10_Click(object sender, ImageClickEventArgs e)
+        protected void SiguienteImageButton_Click(object sender, ImageClickEventArgs e)
         {
             if (_articuloActual == null) return;
             int max = _articuloActual.Articulo.Fotos.ToList().Count - 1;

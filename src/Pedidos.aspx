@@ -7,7 +7,7 @@
 	<title>ElmeDor - Agregar artículo</title>
 </head>
 <body>
-	<form id="Oform14" runat="server">
+	<form id="form1" runat="server">
 		<asp:ScriptManager ID="ScriptManager1" runat="server" />
 		<p>
 			<asp:LinkButton ID="LinkButton1" runat="server" PostBackUrl="~/Menu.aspx">Menú</asp:LinkButton>
@@ -20,7 +20,7 @@
 		<p>Cantidad: <asp:TextBox ID="CantidadTextBox" runat="server" /></p>
 		<p>Impuesto (%): <asp:TextBox ID="ImpuestoTextBox" runat="server" /></p>
 		<p>Precio: <asp:TextBox ID="PrecioTextBox" runat="server" /></p>
-		<asp:Button ID="Gform10" runat="server" Text="Agregar" OnClick="AgregarArticulo" />
+		<asp:Button ID="AgregarButton" runat="server" Text="Agregar" OnClick="AgregarArticulo" />
 		<asp:Button ID="Button1" runat="server" Text="Regresar" OnClick="Regresar" />
 	</form>
 </body>

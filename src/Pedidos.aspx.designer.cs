@@ -2,7 +2,7 @@ namespace ElmeDor
 {
 	public partial class Pedidos
 	{
-		protected global::System.Web.UI.HtmlControls.HtmlForm Oform14;
+		protected global::System.Web.UI.HtmlControls.HtmlForm form1;
 
 		protected global::System.Web.UI.ScriptManager ScriptManager1;
 
@@ -14,7 +14,7 @@ namespace ElmeDor
 
 		protected global::System.Web.UI.WebControls.DropDownList BodegaDropDownList;
 
-		protected global::System.Web.UI.WebControls.Button Gform10;
+		protected global::System.Web.UI.WebControls.Button AgregarButton;
 
 		protected global::System.Web.UI.WebControls.Button Button1;
 

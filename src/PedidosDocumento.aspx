@@ -7,7 +7,7 @@
 	<title>ElmeDor - Orden de venta</title>
 </head>
 <body>
-	<form id="Oform5" runat="server">
+	<form id="form1" runat="server">
 		<asp:ScriptManager ID="ScriptManager1" runat="server" />
 		<p>
 			<asp:LinkButton ID="LinkButton1" runat="server" PostBackUrl="~/Menu.aspx">Menú</asp:LinkButton>

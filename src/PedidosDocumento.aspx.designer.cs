@@ -2,7 +2,7 @@ namespace ElmeDor
 {
 	public partial class PedidosDocumento
 	{
-		protected global::System.Web.UI.HtmlControls.HtmlForm Oform5;
+		protected global::System.Web.UI.HtmlControls.HtmlForm form1;
 
 		protected global::System.Web.UI.ScriptManager ScriptManager1;
 

@@ -57,14 +57,14 @@ public class CatalogueTests
 	{
 		var browser = Catalogue();
 		browser.Choose("ArticuloDropDownList", "A-300");
-		browser.ClickImage("Ggeo9");
+		browser.ClickImage("AnteriorImageButton");
 		Assert.EndsWith("idFoto=0", browser.ImageUrl("imagen"));
-		browser.ClickImage("Ggeo10");
-		browser.ClickImage("Ggeo10");
+		browser.ClickImage("SiguienteImageButton");
+		browser.ClickImage("SiguienteImageButton");
 		Assert.EndsWith("idFoto=2", browser.ImageUrl("imagen"));
-		browser.ClickImage("Ggeo10");
+		browser.ClickImage("SiguienteImageButton");
 		Assert.EndsWith("idFoto=2", browser.ImageUrl("imagen"));
-		browser.ClickImage("Ggeo9");
+		browser.ClickImage("AnteriorImageButton");
 		Assert.EndsWith("idFoto=1", browser.ImageUrl("imagen"));
 		browser.Choose("ArticuloDropDownList", "A-100");
 		browser.Choose("ArticuloDropDownList", "A-300");

@@ -18,7 +18,7 @@ public class OrderTests
 	{
 		browser.Choose("BodegaDropDownList", warehouse);
 		browser.Choose("ArticuloDropDownList", article);
-		browser.Post(new() { ["CantidadTextBox"] = quantity, ["ImpuestoTextBox"] = tax, ["PrecioTextBox"] = price, ["Gform10"] = "Agregar" });
+		browser.Post(new() { ["CantidadTextBox"] = quantity, ["ImpuestoTextBox"] = tax, ["PrecioTextBox"] = price, ["AgregarButton"] = "Agregar" });
 	}
 
 	static long Orders() => (long)Browser.Scalar("SELECT count(*) FROM dbo.\"DatosDocumentosVentas\"");
