@@ -20,7 +20,7 @@ namespace ElmeDor
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            _empresas = GetCompanyNames();
+            _empresas = GetCompanies();
             if (IsPostBack) return;
             CompanyDropDownList.DataSource = _empresas.Select(empresa => empresa.NombreEmpresa);
             CompanyDropDownList.DataBind();
@@ -46,7 +46,7 @@ namespace ElmeDor
             Response.Redirect("Menu.aspx", true);
         }
 
-        private List<Empresa> GetCompanyNames()
+        private List<Empresa> GetCompanies()
         {
             List<Empresa> companies = null;
             try

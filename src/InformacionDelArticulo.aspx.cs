@@ -83,7 +83,7 @@ namespace ElmeDor
 
         protected void CambioDeArticulo(object sender, EventArgs e)
         {
-            hidden.Value = "" + 0;
+            hidden.Value = "0";
             ActualizarGUI();
         }
 

@@ -121,18 +121,18 @@ namespace ElmeDor
 
 		private List<Bodega> GetStorageRoomsFromCompany(int companyId)
 		{
-			List<Bodega> subsidiaries = null;
+			List<Bodega> storageRooms = null;
 
 			try
 			{
 				IQueryable<Bodega> bodegasFromCompany = _db.Bodegas.Where(bodega => bodega.IdEmpresa == companyId);
 
-				subsidiaries = bodegasFromCompany.ToList();
+				storageRooms = bodegasFromCompany.ToList();
 			}
 			catch
 			{ }
 
-			return subsidiaries;
+			return storageRooms;
 		}
 
 		private List<Articulo> GetProductsFromCompany(int companyId)
@@ -153,18 +153,16 @@ namespace ElmeDor
 
 		private Bodegas_has_Articulo GetStorageRoomProduct(int storageRoomId, int productId)
 		{
-			Bodegas_has_Articulo rtn = null;
+			Bodegas_has_Articulo storageRoomProduct = null;
 
 			try
 			{
-				Bodegas_has_Articulo storageRoomProduct = _db.Bodegas_has_Articulos.Where(articuloEnBodega => articuloEnBodega.IdBodega == storageRoomId && articuloEnBodega.IdArticulo == productId).Single();
-
-				rtn = storageRoomProduct;
+				storageRoomProduct = _db.Bodegas_has_Articulos.Where(articuloEnBodega => articuloEnBodega.IdBodega == storageRoomId && articuloEnBodega.IdArticulo == productId).Single();
 			}
 			catch
 			{ }
 
-			return rtn;
+			return storageRoomProduct;
 		}
 	}
 }

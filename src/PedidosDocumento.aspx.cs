@@ -142,8 +142,7 @@ namespace ElmeDor
 					documento.Cliente = _clientes[ClienteDropDownList.SelectedIndex];
 					documento.Moneda = _monedas[MonedaDropDownList.SelectedIndex];
 
-					string str = ContabilizacionFecha.Text;
-					string[] fechaContabilizacion = str.Split('/');
+					string[] fechaContabilizacion = ContabilizacionFecha.Text.Split('/');
 
 					if (fechaContabilizacion.Length == 3)
 					{
@@ -154,8 +153,7 @@ namespace ElmeDor
 						catch { }
 					}
 
-					str = EntregaFecha.Text;
-					string[] fechaEntrega = str.Split('/');
+					string[] fechaEntrega = EntregaFecha.Text.Split('/');
 
 					if (fechaEntrega.Length == 3)
 					{
@@ -213,9 +211,7 @@ namespace ElmeDor
 
 			try
 			{
-				var budgets = _db.Monedas.Select(moneda => moneda);
-
-				currencies = budgets.ToList();
+				currencies = _db.Monedas.ToList();
 			}
 			catch (Exception ex)
 			{
