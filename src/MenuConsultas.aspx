@@ -13,8 +13,8 @@
 			| <asp:LinkButton ID="LinkButton2" runat="server" PostBackUrl="~/MenuConsultas.aspx">Consultas</asp:LinkButton>
 		</p>
 		<h1>Consultas</h1>
-		<asp:Button ID="PedidoButton" runat="server" Text="Límite y saldo por cliente" OnClick="ConsultaPorCliente" />
-		<asp:Button ID="CatalogoButton" runat="server" Text="Consulta por cliente y artículo" OnClick="ConsultaPorClienteArticuloButtonClick" />
+		<asp:Button ID="ConsultaPorClienteButton" runat="server" Text="Límite y saldo por cliente" OnClick="ConsultaPorCliente" />
+		<asp:Button ID="ConsultaPorClienteArticuloButton" runat="server" Text="Consulta por cliente y artículo" OnClick="ConsultaPorClienteArticuloButtonClick" />
 	</form>
 </body>
 </html>

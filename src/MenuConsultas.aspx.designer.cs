@@ -8,8 +8,8 @@ namespace ElmeDor
 
         protected global::System.Web.UI.WebControls.LinkButton LinkButton2;
 
-        protected global::System.Web.UI.WebControls.Button PedidoButton;
+        protected global::System.Web.UI.WebControls.Button ConsultaPorClienteButton;
 
-        protected global::System.Web.UI.WebControls.Button CatalogoButton;
+        protected global::System.Web.UI.WebControls.Button ConsultaPorClienteArticuloButton;
     }
 }

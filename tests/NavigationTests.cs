@@ -9,10 +9,10 @@ public class NavigationTests
 	{
 		var browser = Browser.LoggedIn();
 		browser.Get("MenuConsultas.aspx");
-		browser.Click("PedidoButton");
+		browser.Click("ConsultaPorClienteButton");
 		Assert.Equal("LimiteYSaldo.aspx", browser.Page);
 		browser.Get("MenuConsultas.aspx");
-		browser.Click("CatalogoButton");
+		browser.Click("ConsultaPorClienteArticuloButton");
 		Assert.Equal("ConsultaAC1.aspx", browser.Page);
 		browser.Get("MenuConsultas.aspx");
 		browser.LinkButton("LinkButton1");
